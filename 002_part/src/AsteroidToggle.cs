@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class AsteroidToggle : MonoBehaviour
+{
+    public GameObject Asteroid;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // GetKey stays true while held, so visibility flips every held frame.
+        if (ControlFreak2.CF2Input.GetKey(KeyCode.Keypad5))
+        {
+            Asteroid.SetActive(!Asteroid.activeInHierarchy);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class CameraForward : MonoBehaviour {
+
+	public float thrust;
+	public CameraForward()
+	{
+		this.thrust = 2f;
+	}
+	
+	private void Update()
+	{
+		// This follows the main camera's facing, not this object's. With deltaTime, thrust 2 means
+		// 2 units per second.
+		base.transform.Translate(Camera.main.transform.forward * this.thrust * Time.deltaTime);
+	}
+}

@@ -1,0 +1,37 @@
+using UnityEngine;
+using ControlFreak2;
+
+public class FindAstronaut2 : MonoBehaviour {
+
+	public GameObject MainCamera;
+	
+	public GameObject OrbitControl;
+	public GameObject Astronaut;
+	
+	public GameObject MarsRover;
+	
+	public GameObject Curiosity;
+	public FindAstronaut2()
+	{
+	}
+	private void Start()
+	{
+	}
+	private void Update()
+	{
+		// Keypad2 is used only here among these scripts.
+		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad2))
+		{
+			// The astronaut is activated before the Find calls, since Find skips inactive objects.
+			// Both rovers are hidden in the same press.
+			this.Astronaut.SetActive(true);
+			this.MarsRover.SetActive(false);
+			this.Curiosity.SetActive(false);
+			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("AstronautController").transform;
+			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
+			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("AstronautController");
+			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("AstronautController");
+			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("AstronautController");
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using UnityEngine;
+using ControlFreak2;
+
+public class FindISSCupola : MonoBehaviour {
+	
+	public GameObject MainCamera;
+	public GameObject OrbitControl;
+	public FindISSCupola()
+	{
+	}
+	
+	private void Start()
+	{
+	}
+	
+	private void Update()
+	{
+		// Keypad5 also drives both PhysicsSwitch scripts, so one press does all of these.
+		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad5))
+		{
+			// The camera and all three orbit controls get the same target. Find sees only active
+			// objects, so PivotCenter must be active.
+			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("PivotCenter").transform;
+			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.5f;
+			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("PivotCenter");
+			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("PivotCenter");
+			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("PivotCenter");
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+using ControlFreak2;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+
+public class FindMaven : MonoBehaviour
+{
+    public GameObject MainCamera;
+    public GameObject OrbitControl;
+
+    // Use this for initialization
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (CF2Input.GetKeyDown(KeyCode.G))
+        {
+            MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Maven").transform;
+            MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.05f;
+            OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("Maven");
+            OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("Maven");
+            OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("Maven");
+        }
+    }
+}

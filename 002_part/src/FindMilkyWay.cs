@@ -1,0 +1,39 @@
+using UnityEngine;
+
+using ControlFreak2;
+
+public class FindMilkyWay : MonoBehaviour
+{
+    public GameObject MainCamera;
+
+    public GameObject MilkyWay;
+    public GameObject MilkyWay2;
+
+    public GameObject RingNebula;
+    public GameObject Andromeda;
+    public GameObject Hoag;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (CF2Input.GetKeyDown(KeyCode.Keypad3))
+        {
+            MilkyWay.SetActive(true);
+            MilkyWay2.SetActive(false);
+
+            RingNebula.SetActive(false);
+            Andromeda.SetActive(false);
+            Hoag.SetActive(false);
+
+            MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Milky Way").transform;
+            MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 4.5f;
+
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+using ControlFreak2;
+
+public class FindProminence : MonoBehaviour {
+
+	public GameObject MainCamera;
+	
+	public GameObject OrbitControl;
+	public FindProminence()
+	{
+	}
+	private void Start()
+	{
+	}
+	private void Update()
+	{
+		// Keypad1 is shared with FindLLRV and EnterVehicle.
+		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad1))
+		{
+			// This has the same PivotCenter target as FindISSCupola, but distanceMin is 12 instead
+			// of 0.5.
+			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("PivotCenter").transform;
+			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 12f;
+			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("PivotCenter");
+			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("PivotCenter");
+			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("PivotCenter");
+		}
+	}
+}

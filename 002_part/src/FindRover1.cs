@@ -1,0 +1,34 @@
+using UnityEngine;
+using ControlFreak2;
+
+public class FindRover1 : MonoBehaviour {
+
+	public GameObject MainCamera;
+	
+	public GameObject OrbitControl;
+	public GameObject Astronaut;
+	
+	public GameObject LunarRover;
+	public FindRover1()
+	{
+	}
+	private void Start()
+	{
+	}
+	private void Update()
+	{
+		// Keypad0 is shared with FindMarsRover1 and FindRover2.
+		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad0))
+		{
+			// LunarRover is activated before the Find calls because Find returns only active
+			// objects.
+			this.Astronaut.SetActive(false);
+			this.LunarRover.SetActive(true);
+			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
+			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
+			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
+			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
+			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
+		}
+	}
+}

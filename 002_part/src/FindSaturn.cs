@@ -1,0 +1,29 @@
+using UnityEngine;
+using ControlFreak2;
+
+public class FindSaturn : MonoBehaviour
+{
+    public GameObject MainCamera;
+    public GameObject OrbitControl;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (CF2Input.GetKeyDown(KeyCode.Keypad7))
+        {
+            MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Saturn").transform;
+            MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 1.4f;
+
+            OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("Saturn");
+            OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("Saturn");
+            OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("Saturn");
+
+        }
+    }
+}

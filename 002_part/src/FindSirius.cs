@@ -1,0 +1,40 @@
+using UnityEngine;
+using ControlFreak2;
+
+public class FindSirius : MonoBehaviour
+{
+    public GameObject MainCamera;
+    public GameObject OrbitControl;
+
+    public GameObject Arcturus;
+    public GameObject DarkStar;
+    public GameObject ProximaCentauri;
+    public GameObject Sirius;
+    public GameObject VYCanisMajoris;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (CF2Input.GetKeyDown(KeyCode.Keypad2))
+        {
+            Arcturus.SetActive(false);
+            DarkStar.SetActive(false);
+            ProximaCentauri.SetActive(false);
+            Sirius.SetActive(true);
+            VYCanisMajoris.SetActive(false);
+            MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Sirius").transform;
+            MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 3f;
+
+            OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("Sirius");
+            OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("Sirius");
+            OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("Sirius");
+
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using ControlFreak2;
+
+public class LaunchPadFlames : MonoBehaviour {
+
+	public ParticleSystem[] baseflames;
+	public LaunchPadFlames()
+	{
+	}
+	
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+		// Each press calls Play on every assigned system; an empty array does nothing.
+		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.H))
+		{
+			ParticleSystem[] array = this.baseflames;
+			for (int i = 0; i < array.Length; i++)
+			{
+				ParticleSystem particleSystem = array[i];
+				particleSystem.Play();
+			}
+		}
+	}
+}

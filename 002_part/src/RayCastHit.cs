@@ -1,0 +1,34 @@
+using UnityEngine;
+
+    public class RayCastHit : MonoBehaviour {
+
+    public GameObject OrbitRadius;
+    public Collider coll;
+
+		// Use this for initialization
+		void Start () {
+
+        OrbitRadius = GameObject.Find("Scripts");
+        coll = GetComponent<Collider>();
+		
+	}
+	// Update is called once per frame
+		void Update () {
+
+
+        if (Input.GetMouseButtonDown(0))
+        {
+            RaycastHit hit;
+            Vector3 fwd = transform.TransformDirection(Vector3.forward) * 500f;
+            Debug.DrawRay(transform.position, fwd, Color.green);
+            Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+            if (coll.Raycast(ray, out hit, 100.0f))
+            {
+                if (hit.collider != null)
+                    OrbitRadius.GetComponent<OrbitRadiusControl>().Target = gameObject;
+            }
+        }
+
+        }
+
+    }

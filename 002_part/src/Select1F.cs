@@ -1,0 +1,53 @@
+using UnityEngine;
+
+public class Select1F : MonoBehaviour {
+	
+	public GameObject MainCamera;
+	
+	public GameObject Launch;
+	public GameObject LaunchCursor;
+	public GameObject Search;
+	public GameObject Bool;
+	
+	public GameObject OrbitControl;
+	
+	public Collider coll;
+	
+	// Use this for initialization
+	void Start () {
+		// The Inspector must supply every GameObject field except this one.
+		OrbitControl = GameObject.Find ("Scripts");
+		
+		coll = GetComponent<Collider>();
+	}
+	
+	void OnMouseDown()
+	{
+		// Finds 1F by name each click; GameObject.Find ignores inactive objects.
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("1F").transform;
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.7f;
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().xSpeed = 30;
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().ySpeed = 30;
+		
+		// Launch tools and the search panel are all hidden when this body is picked.
+		Launch.SetActive (false);
+		LaunchCursor.SetActive(false);
+		Search.SetActive (false);
+		Bool.GetComponent<LaunchControl>().LaunchToggle = false;
+		
+		RaycastHit hit;
+		Vector3 vTempVect3;
+		
+		vTempVect3 =  transform.TransformDirection(Vector3.forward) * 500;
+		Debug.DrawRay(transform.position, vTempVect3, Color.green);
+		
+		Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+		if (coll.Raycast(ray, out hit, 100.0f))
+		{
+			if(hit.collider != null)
+			{
+				OrbitControl.GetComponent<OrbitSpinControl>().Target = gameObject;
+			}
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using UnityEngine;
+
+public class SelectBlackHoleTag : MonoBehaviour {
+	
+	public GameObject MainCamera;
+	public GameObject Launch;
+    public GameObject LaunchCursor;
+	
+	public GameObject Bool;
+	
+	public GameObject OrbitControl;
+	
+	public Collider coll;
+	
+	// Use this for initialization
+	void Start () {
+		MainCamera = GameObject.Find ("Main Camera");
+		Launch = GameObject.Find ("LaunchObjects");
+        LaunchCursor = GameObject.Find("CrossHair");
+		Bool = GameObject.Find ("Scripts");
+		OrbitControl = GameObject.Find ("Scripts");
+		coll = GetComponent<Collider> ();
+	}
+	
+	void OnMouseDown () { 
+		
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().distanceMin = 1.4f;
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().xSpeed = 30f;
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().ySpeed = 30f;
+		
+		Launch.SetActive(false);
+        LaunchCursor.SetActive(false);
+		Bool.GetComponent<LaunchControl> ().LaunchToggle = false;
+		
+		RaycastHit rayHit;
+		
+		Vector3 fwd = transform.TransformDirection (Vector3.forward);
+		Debug.DrawRay (transform.position, fwd * 500f, Color.green);
+		
+		Ray MouseRay = Camera.main.ScreenPointToRay (Input.mousePosition);
+		
+		if (coll.Raycast (MouseRay, out rayHit, 100) && rayHit.collider != null) {
+			MainCamera.GetComponent<MouseOrbitPlanetarium> ().target = gameObject.transform;
+		}
+		OrbitControl.GetComponent<OrbitSpinControl> ().Target = this.gameObject;
+	}
+}

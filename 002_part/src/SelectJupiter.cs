@@ -1,0 +1,42 @@
+using UnityEngine;
+
+public class SelectJupiter : MonoBehaviour {
+	public GameObject MainCamera;
+	public GameObject Launch;
+	public GameObject LaunchCursor;
+	public GameObject Search;
+	public GameObject Bool;
+	public GameObject OrbitControl;
+	public Collider coll;
+	// Use this for initialization
+	void Start ()
+	{
+		OrbitControl = GameObject.Find ("Scripts");
+		coll = GetComponent<Collider> ();
+	}
+	
+	void OnMouseDown ()
+	{
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().target = GameObject.Find ("Jupiter").transform;
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().distanceMin = 1.4f;
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().xSpeed = 30.0f;
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().ySpeed = 30.0f;
+		Launch.SetActive (false);
+		LaunchCursor.SetActive (false);
+		Search.SetActive (false);
+		Bool.GetComponent<LaunchControl> ().LaunchToggle = false;
+		RaycastHit Hit;
+		var forward = transform.TransformDirection (Vector3.forward) * 500;
+		Debug.DrawRay (transform.position, forward, Color.green);
+		Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
+		
+		
+		if (coll.Raycast (ray, out Hit, 100)) {
+		
+			if (Hit.collider != null) {
+				OrbitControl.GetComponent<OrbitSpinControl> ().Target = gameObject;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,54 @@
+using UnityEngine;
+
+public class SelectJupiterTag2 : MonoBehaviour
+{
+
+
+    public GameObject MainCamera;
+    public GameObject Bool;
+    public GameObject OrbitControl;
+    public Collider coll;
+    // Use this for initialization
+    void Start()
+    {
+        MainCamera = GameObject.Find("Main Camera");
+        Bool = GameObject.Find("Scripts");
+        OrbitControl = GameObject.Find("Scripts");
+        coll = GetComponent<Collider>();
+    }
+
+
+    void OnMouseDown()
+    {
+       
+        
+        MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 8f;
+        MainCamera.GetComponent<MouseOrbitPlanetarium>().xSpeed = 30.0f;
+        MainCamera.GetComponent<MouseOrbitPlanetarium>().ySpeed = 30.0f;
+        Bool.GetComponent<LaunchControl>().LaunchToggle = false;
+
+
+
+
+        RaycastHit hit;
+        Vector3 direction = transform.TransformDirection(Vector3.forward) * 500;
+
+        Debug.DrawRay(this.transform.position, direction, Color.green);
+
+        Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+
+        if (coll.Raycast(ray, out hit, 100.0F))
+        {
+
+            if (hit.collider != null)
+            {
+
+                MainCamera.GetComponent<MouseOrbitPlanetarium>().target = gameObject.transform;
+
+            }
+        }
+
+        OrbitControl.GetComponent<OrbitSpinControl>().Target = this.gameObject;
+
+    }
+}

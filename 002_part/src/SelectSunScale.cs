@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class SelectSunScale : MonoBehaviour
+{
+	public GameObject MainCamera;
+	public GameObject Launch;
+	public GameObject LaunchCursor;
+	public GameObject Search;
+	public GameObject Bool;
+	// Use this for initialization
+	void Start ()
+	{
+	
+	}
+	
+	void OnMouseDown ()
+	{
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().target = GameObject.Find ("The Sun").transform;
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().distanceMin = 80f;
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().xSpeed = 30.0f;
+		MainCamera.GetComponent<MouseOrbitPlanetarium> ().ySpeed = 30.0f;
+		Launch.SetActive (false);
+		LaunchCursor.SetActive (false);
+		Search.SetActive (false);
+		Bool.GetComponent<LaunchControl> ().LaunchToggle = false;
+	}
+}

@@ -1,0 +1,48 @@
+using UnityEngine;
+
+public class SelectUranusOrrery : MonoBehaviour {
+	
+	
+	public GameObject MainCamera;
+	public GameObject Launch;
+	public GameObject LaunchCursor;
+	public GameObject Search;
+	public GameObject Bool;
+	public GameObject OrbitControl;
+	public Collider coll;
+	
+	// Use this for initialization
+	void Start () 
+	{
+
+		OrbitControl = GameObject.Find("Scripts");
+		coll = GetComponent<Collider>();
+		
+		
+	}
+	
+	void OnMouseDown () 
+	{
+		
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Uranus").transform;
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 1f;
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().xSpeed = 30;
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().ySpeed = 30;
+		
+		Launch.SetActive(false);
+		LaunchCursor.SetActive(false);
+		Search.SetActive(false);
+		Bool.GetComponent<LaunchControl>().LaunchToggle = false;
+		
+		
+		RaycastHit hit;
+		Vector3 fwd = transform.TransformDirection (Vector3.forward) * 500;
+		Debug.DrawRay(transform.position, fwd, Color.green);
+		Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
+		
+		if (coll.Raycast(ray, out hit, 100.0F) && hit.collider != null)
+		{
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = gameObject;
+		}
+	}
+}

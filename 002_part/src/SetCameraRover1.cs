@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class SetCameraRover1 : MonoBehaviour {
+
+	public GameObject MainCamera;
+
+	public GameObject OrbitControl;
+	public SetCameraRover1()
+	{
+	}
+	private void Start()
+	{
+	}
+	private void OnEnable()
+	{
+		// Enabling holds the rover out of physics until disable.
+		GameObject.Find("LunarRoverUnity").GetComponent<Rigidbody>().isKinematic = true;
+	}
+	
+	private void OnDisable()
+	{
+		GameObject.Find("LunarRoverUnity").GetComponent<Rigidbody>().isKinematic = false;
+		this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
+		// This matches SetCameraRover except that distanceMin is 16, the same as FindRover2.
+		this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 16f;
+		this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
+		this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
+		this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
+	}
+}
