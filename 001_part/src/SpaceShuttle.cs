@@ -5,6 +5,18 @@ using ControlFreak2;
 [System.Serializable]
 public partial class SpaceShuttle : MonoBehaviour
 {
+    public bool bayDoor1_Open;
+    public bool bayDoor2_Open;
+    public bool rudderSpeadBreak;
+    public bool rudderLeft;
+    public bool rudderRight;
+    public bool bodyFlapUp;
+    public bool bodyFlapDown;
+    public Transform mainRudder;
+    public Transform bodyFlap;
+    public GameObject[] rudder;
+    public Transform[] bayDoors;
+
     public virtual System.Collections.IEnumerator Start()
     {
         yield return new WaitForSeconds(1f);

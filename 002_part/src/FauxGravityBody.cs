@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FauxGravityBody : MonoBehaviour {
+
+    public Transform m_Attractor;
+}

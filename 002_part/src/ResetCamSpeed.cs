@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ResetCamSpeed : MonoBehaviour {
+
+    public GameObject MainCamera;
+}
