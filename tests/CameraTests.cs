@@ -46,4 +46,72 @@ public class CameraTests
         Assert.Equal(0.7f, Orbit.distanceMin);
         Assert.Same(mars, Scripts.GetComponent<ScaleControl>().Target);
     }
+
+    [Fact]
+    public void J03_SelectABodyByClicking()
+    {
+        GameObject mars = Make("Mars", position: new Vector3(0f, 0f, 10f));
+        mars.AddComponent<Collider>();
+        mars.AddComponent<RayCastHit>();
+        SelectMars select = mars.AddComponent<SelectMars>();
+        select.MainCamera = MainCamera;
+        select.Launch = Launch;
+        select.LaunchCursor = Cursor;
+        select.Search = Search;
+        select.Bool = Scripts;
+        Scripts.GetComponent<LaunchControl>().LaunchToggle = true;
+        Run(1);
+
+        Click(700f, 300f);
+
+        Assert.Null(Orbit.target);
+        Assert.True(Launch.activeSelf);
+
+        Click(400f, 300f);
+
+        Assert.Same(mars.transform, Orbit.target);
+        Assert.Equal(0.7f, Orbit.distanceMin);
+        Assert.Equal(30f, Orbit.xSpeed);
+        Assert.Equal(30f, Orbit.ySpeed);
+        Assert.False(Launch.activeSelf || Cursor.activeSelf || Search.activeSelf);
+        Assert.False(Scripts.GetComponent<LaunchControl>().LaunchToggle);
+        Assert.Same(mars, Scripts.GetComponent<OrbitSpinControl>().Target);
+        Assert.Same(mars, Scripts.GetComponent<OrbitRadiusControl>().Target);
+    }
+
+    [Fact]
+    public void J04_ChangeTheSelectedBody()
+    {
+        GameObject mars = Make("Mars", Make("Sun"));
+        SgtSimpleOrbit orbit = mars.AddComponent<SgtSimpleOrbit>();
+        orbit.Radius = 5f;
+        orbit.DegreesPerSecond = 10f;
+        Scripts.GetComponent<OrbitSpinControl>().Target = mars;
+        Scripts.GetComponent<OrbitRadiusControl>().Target = mars;
+        Scripts.GetComponent<ScaleControl>().Target = mars;
+
+        Key(KeyCode.KeypadPlus, 3);
+        Assert.Equal(25f, orbit.DegreesPerSecond);
+        Key(KeyCode.KeypadMinus, 2);
+        Assert.Equal(15f, orbit.DegreesPerSecond);
+        Key(KeyCode.KeypadMultiply, 5);
+        Assert.Equal(6f, orbit.Radius, 3);
+        Key(KeyCode.KeypadDivide, 1);
+        Assert.Equal(5.8f, orbit.Radius, 3);
+        Key(KeyCode.Q, 10);
+        Assert.Equal(1.1f, mars.transform.localScale.x, 3);
+        Key(KeyCode.E, 5);
+        Assert.Equal(1.05f, mars.transform.localScale.x, 3);
+        Assert.Equal(5.8f, mars.transform.localPosition.magnitude, 3);
+
+        Key(KeyCode.Delete);
+        Assert.Null(Host.Find("Mars"));
+
+        GameObject moon = Make("Moon", position: new Vector3(0f, 0f, 10f));
+        moon.AddComponent<Collider>();
+        moon.AddComponent<RotateControl>();
+        Host.MoveMouse(400f, 300f);
+        Drag(100f, 0f, 5);
+        Assert.NotEqual(0f, moon.transform.rotation.eulerAngles.y);
+    }
 }

@@ -50,4 +50,26 @@ static class Scene
         Run(frames);
         Host.Release(key);
     }
+
+    public static void Click(float x, float y)
+    {
+        Host.MoveMouse(x, y);
+        Host.MouseButton(true);
+        Run(1);
+        Host.MouseButton(false);
+        Run(1);
+    }
+
+    public static void Drag(float dx, float dy, int frames)
+    {
+        Host.MouseButton(true);
+        Run(1);
+        for (int i = 0; i < frames; i++)
+        {
+            Host.MoveMouse(Input.mousePosition.x + dx / frames, Input.mousePosition.y + dy / frames);
+            Run(1);
+        }
+        Host.MouseButton(false);
+        Run(1);
+    }
 }

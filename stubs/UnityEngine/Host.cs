@@ -90,6 +90,7 @@ namespace UnityEngine
             routines.Clear();
             invokes.Clear();
             destroys.Clear();
+            Physics.Reset();
             Input.held.Clear();
             Input.pressed.Clear();
             Input.buttonHeld[0] = Input.buttonPressed[0] = false;
@@ -119,9 +120,11 @@ namespace UnityEngine
                 fixedTime += fixedStep;
                 Starts();
                 Each("FixedUpdate");
+                Physics.Step(fixedStep);
             }
             Time.deltaTime = delta;
             Starts();
+            Physics.Mouse();
             Each("Update");
             foreach (Routine r in routines.ToArray())
                 if (routines.Contains(r) && r.frame < frame && r.at <= Time.now + 1e-6)

@@ -162,6 +162,8 @@ namespace UnityEngine
         public static float Atan2(float y, float x) => (float)System.Math.Atan2(y, x);
         public static float Sqrt(float f) => (float)System.Math.Sqrt(f);
         public static float Abs(float f) => System.Math.Abs(f);
+        public static float Min(float a, float b) => System.Math.Min(a, b);
+        public static float Max(float a, float b) => System.Math.Max(a, b);
 
         public static float Clamp(float value, float min, float max)
         {

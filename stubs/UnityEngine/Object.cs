@@ -8,7 +8,7 @@ namespace UnityEngine
 {
     public class Object
     {
-        public string name;
+        public virtual string name { get; set; }
         internal bool destroyed;
 
         public static void Destroy(Object obj)
@@ -120,7 +120,6 @@ namespace UnityEngine
         internal Component Attach(System.Type type)
         {
             Component c = (Component)System.Activator.CreateInstance(type);
-            c.name = name;
             c.gameObject = this;
             components.Add(c);
             return c;
@@ -146,6 +145,12 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
         public Transform transform => gameObject.transform;
+
+        public override string name
+        {
+            get => gameObject.name;
+            set => gameObject.name = value;
+        }
 
         public string tag
         {
