@@ -10,6 +10,45 @@ public class CameraTests
     }
 
     [Fact]
+    public void J01_OrbitCamera()
+    {
+        GameObject sun = Make("The Sun", position: new Vector3(0f, 0f, 10f));
+        FindSun find = Scripts.AddComponent<FindSun>();
+        find.MainCamera = MainCamera;
+        find.OrbitControl = Scripts;
+        Scripts.AddComponent<ZoomControl>().MainCamera = MainCamera;
+        GameObject panel = Make("Options");
+        panel.SetActive(false);
+        panel.AddComponent<OnEnableHide2>().ResetCam = Make("ResetCam");
+        panel.GetComponent<OnEnableHide2>().ResetCam.AddComponent<ResetCamSpeed>().MainCamera = MainCamera;
+        Orbit.target = sun.transform;
+        Orbit.distance = 2f;
+        Run(1);
+        Assert.Equal(2f, Vector3.Distance(MainCamera.transform.position, sun.transform.position), 3);
+
+        Key(KeyCode.Keypad0);
+        Assert.Equal(4.5f, Vector3.Distance(MainCamera.transform.position, sun.transform.position), 3);
+        Key(KeyCode.Z, 10);
+        Assert.Equal(6f, Vector3.Distance(MainCamera.transform.position, sun.transform.position), 3);
+
+        Vector3 before = MainCamera.transform.position;
+        Drag(100f, 0f, 5);
+        Assert.True(Vector3.Distance(before, MainCamera.transform.position) > 0.5f);
+        Assert.Equal(6f, Vector3.Distance(MainCamera.transform.position, sun.transform.position), 3);
+
+        Key(KeyCode.K);
+        before = MainCamera.transform.position;
+        Drag(100f, 50f, 5);
+        Assert.Equal(0f, Vector3.Distance(before, MainCamera.transform.position), 3);
+
+        panel.SetActive(true);
+        Run(1);
+        panel.SetActive(false);
+        Assert.Equal(60f, Orbit.xSpeed);
+        Assert.Equal(60f, Orbit.ySpeed);
+    }
+
+    [Fact]
     public void J02_FocusAnObjectByKey()
     {
         GameObject arctic = Make("Arctic");
