@@ -61,6 +61,18 @@ public class ControlTests
     }
 
     [Fact]
+    public void AsteroidToggle_SwitchesOncePerPress()
+    {
+        GameObject asteroid = Make("Asteroid");
+        Scripts.AddComponent<AsteroidToggle>().Asteroid = asteroid;
+
+        Key(KeyCode.Keypad5, 4);
+        Assert.False(asteroid.activeSelf);
+        Key(KeyCode.Keypad5, 5);
+        Assert.True(asteroid.activeSelf);
+    }
+
+    [Fact]
     public void J07_SceneNavigation()
     {
         Scripts.AddComponent<SimulationList>();

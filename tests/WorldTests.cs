@@ -94,4 +94,14 @@ public class WorldTests
         Assert.True(orbit.enabled);
         Assert.False(body.useGravity);
     }
+
+    [Fact]
+    public void SocialControl_OpensAPageOncePerPress()
+    {
+        Scripts.AddComponent<SocialControl>();
+
+        string opened = Output(() => Key(KeyCode.I, 5));
+
+        Assert.Equal("open url: https://www.instagram.com/example_user/" + System.Environment.NewLine, opened);
+    }
 }

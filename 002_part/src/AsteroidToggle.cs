@@ -13,8 +13,7 @@ public class AsteroidToggle : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // GetKey stays true while held, so visibility flips every held frame.
-        if (ControlFreak2.CF2Input.GetKey(KeyCode.Keypad5))
+        if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad5))
         {
             Asteroid.SetActive(!Asteroid.activeInHierarchy);
         }
