@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 using static Scene;
@@ -61,6 +62,62 @@ public class ControlTests
     }
 
     [Fact]
+    public void SpeedControl_PauseHoldsScaledTimers()
+    {
+        Scripts.AddComponent<SpeedControl>();
+        GameObject shown = Make("Shown");
+        shown.SetActive(false);
+        EnableObjectTimed timer = Scripts.AddComponent<EnableObjectTimed>();
+        timer.Trigger = shown;
+        timer.Seconds = 1f;
+
+        Key(KeyCode.P);
+        Run(120);
+        Assert.False(shown.activeSelf);
+
+        Key(KeyCode.Space);
+        Run(70);
+        Assert.True(shown.activeSelf);
+    }
+
+    [Fact]
+    public void FirstMatchChains_ActOnOneKeyAFrame()
+    {
+        Scripts.AddComponent<SpeedControl>();
+        Scripts.AddComponent<SimulationList>();
+        EarthControl earth = Scripts.AddComponent<EarthControl>();
+        earth.Cloud = Make("Cloud");
+        earth.Lighting = Make("Lighting");
+        earth.Aurora = Make("Aurora");
+        Run(1);
+
+        Host.Press(KeyCode.P);
+        Host.Press(KeyCode.Space);
+        Host.Press(KeyCode.F1);
+        Host.Press(KeyCode.F2);
+        Host.Press(KeyCode.Keypad0);
+        Host.Press(KeyCode.Keypad6);
+        Run(1);
+
+        Assert.Equal(0f, Time.timeScale);
+        Assert.Equal("Solar System", Host.LoadedScene);
+        Assert.False(earth.Cloud.activeSelf);
+        Assert.True(earth.Lighting.activeSelf);
+    }
+
+    [Fact]
+    public void LaunchControl_SecondPressGivesTheOrbitSpeedBack()
+    {
+        Key(KeyCode.K);
+        Key(KeyCode.K);
+
+        Assert.True(Launch.activeSelf);
+        Assert.False(Scripts.GetComponent<LaunchControl>().LaunchToggle);
+        Assert.Equal(60f, Orbit.xSpeed);
+        Assert.Equal(60f, Orbit.ySpeed);
+    }
+
+    [Fact]
     public void AsteroidToggle_SwitchesOncePerPress()
     {
         GameObject asteroid = Make("Asteroid");
@@ -114,5 +171,56 @@ public class ControlTests
 
         Assert.Equal(1f, Time.timeScale);
         Assert.True(StartRun().activeSelf);
+    }
+
+    [Fact]
+    public void J09_GraphicsOptions()
+    {
+        DetectGraphicsQuality quality = Scripts.AddComponent<DetectGraphicsQuality>();
+        GameObject[] labels = { quality.Fantastic = Make("Fantastic"), quality.Beautiful = Make("Beautiful"), quality.Good = Make("Good"),
+            quality.Simple = Make("Simple"), quality.Fast = Make("Fast"), quality.Fastest = Make("Fastest") };
+        foreach (GameObject label in labels)
+            label.SetActive(false);
+        MainCamera.AddComponent<Skybox>();
+        SkyBoxControl sky = Scripts.AddComponent<SkyBoxControl>();
+        sky.MainCamera = MainCamera;
+        sky.skyBox = new[] { new Material("Stars"), new Material("Nebula") };
+        Host.SetQualityLevel(4);
+
+        Key(KeyCode.PageUp);
+        Key(KeyCode.U);
+
+        Assert.Equal(new[] { "Beautiful" }, labels.Where(l => l.activeSelf).Select(l => l.name));
+        Assert.False(MainCamera.GetComponent<Skybox>().enabled);
+        Assert.Contains(RenderSettings.skybox, sky.skyBox);
+    }
+
+    [Fact]
+    public void J10_PlanetAndStarEditor()
+    {
+        GameObject planetObject = Make("Planet"), starObject = Make("Star");
+        Material planet = planetObject.AddComponent<MeshRenderer>().material;
+        Material star = starObject.AddComponent<MeshRenderer>().material;
+        planetObject.AddComponent<PlanetEditControl>();
+        starObject.AddComponent<SunEditControl>();
+        Run(1);
+        Assert.Equal("Human Unit/Planet Simple", planet.shader.name);
+        Assert.Equal("Star", star.shader.name);
+
+        foreach (KeyCode key in new[] { KeyCode.A, KeyCode.J, KeyCode.G, KeyCode.R, KeyCode.Y })
+            Key(key, 10);
+        Key(KeyCode.KeypadEnter);
+
+        Assert.Equal(0.1f, planet.GetFloat("_WaterLevel"), 3);
+        Assert.Equal(-0.1f, planet.GetFloat("_Temperature"), 3);
+        Assert.Equal(-0.1f, planet.GetFloat("_Frost"), 3);
+        Assert.Equal(0.1f, planet.GetFloat("_CloudsAmount"), 3);
+        Assert.Equal(0.1f, planet.GetFloat("_Fertility"), 3);
+        Assert.Equal(0.1f, planet.GetFloat("_Population"), 3);
+        Assert.InRange(planet.GetFloat("_RandomSeed"), 0f, 700f);
+        Assert.Equal(10f, star.GetFloat("_Spots"));
+        Assert.Equal(0.1f, star.GetFloat("_Temperature"), 3);
+        Assert.Equal(0.1f, star.GetFloat("_Population"), 3);
+        Assert.InRange(star.GetFloat("_RandomSeed"), 0f, 700f);
     }
 }

@@ -158,4 +158,75 @@ public class LaunchTests
         Assert.False(shuttle.activeSelf);
         Assert.NotNull(GameObject.Find("Explosion(Clone)"));
     }
+
+    [Fact]
+    public void OtherHits_ExplodeOrRemoveWhatWasHit()
+    {
+        GameObject planet = Make("Planet", position: new Vector3(0f, 0f, 2f));
+        planet.AddComponent<Collider>();
+        planet.AddComponent<OnCollisionPlanets>().Explosion = Host.Prefab("Explosion");
+        GameObject rock = Make("Rock");
+        rock.AddComponent<Collider>();
+        rock.AddComponent<Rigidbody>().useGravity = false;
+        GameObject hole = Make("BlackHole", position: new Vector3(0f, 0f, -2f));
+        hole.AddComponent<Collider>();
+        hole.AddComponent<DestroyDelete>();
+        Run(1);
+        Assert.NotNull(Host.Find("Rock"));
+
+        rock.GetComponent<Rigidbody>().velocity = new Vector3(0f, 0f, 60f);
+        Run(2);
+        Assert.Null(Host.Find("Planet"));
+        Assert.NotNull(GameObject.Find("Explosion(Clone)"));
+
+        rock.GetComponent<Rigidbody>().velocity = new Vector3(0f, 0f, -60f);
+        Run(10);
+        Assert.Null(Host.Find("Rock"));
+        Assert.NotNull(Host.Find("BlackHole"));
+    }
+
+    [Fact]
+    public void J14_Spawning()
+    {
+        GameObject meteor = Host.Prefab("Meteor");
+        meteor.tag = "Enemy";
+        GameObject spawner = Make("Spawner", position: new Vector3(1f, 2f, 3f));
+        spawner.AddComponent<Spawner>().enemies = new[] { meteor };
+        GateSpawner gate = Make("Gate").AddComponent<GateSpawner>();
+        gate.enemy = meteor;
+        gate.spawnPoints = new[] { Make("Point", position: new Vector3(9f, 0f, 0f)).transform };
+        SpawnerInParent inParent = Make("Nest").AddComponent<SpawnerInParent>();
+        inParent.testObject = new[] { Host.Prefab("Comet") };
+        inParent.maxSpawnTime = 2f;
+        Run(1);
+
+        Run(28, 0.1f);
+        Assert.Empty(GameObject.FindGameObjectsWithTag("Enemy"));
+        Run(3, 0.1f);
+        GameObject[] enemies = GameObject.FindGameObjectsWithTag("Enemy");
+        Assert.Equal(2, enemies.Length);
+        Assert.Contains(enemies, e => Vector3.Distance(e.transform.position, new Vector3(1f, 2f, 3f)) < 1e-3f);
+        Assert.Contains(enemies, e => Vector3.Distance(e.transform.position, new Vector3(9f, 0f, 0f)) < 1e-3f);
+        Run(30, 0.1f);
+        Assert.Equal(3, GameObject.FindGameObjectsWithTag("Enemy").Length);
+        Assert.Contains(inParent.GetComponentsInChildren<Transform>(), t => t.name == "Comet(Clone)");
+
+        GameObject planet = Host.Prefab("Planet");
+        planet.tag = "Planet";
+        Make("Maker", position: new Vector3(0f, 5f, 0f)).AddComponent<SpawnerPlanet>().Planet = planet;
+        GameObject field = Make("Field", position: new Vector3(50f, 0f, 0f));
+        SpawnRadius radius = Make("Radius", field).AddComponent<SpawnRadius>();
+        radius.Prefab = planet;
+        radius.center = new Vector3(10f, 0f, 0f);
+        radius.size = new Vector3(4f, 2f, 4f);
+        Key(KeyCode.Numlock);
+        Key(KeyCode.DownArrow);
+
+        GameObject[] planets = GameObject.FindGameObjectsWithTag("Planet");
+        Assert.Equal(2, planets.Length);
+        Assert.Equal(5f, planets[0].transform.position.y);
+        Assert.Same(field.transform, planets[1].transform.parent);
+        Assert.InRange(planets[1].transform.position.x, 8f, 12f);
+        Assert.InRange(planets[1].transform.position.z, -2f, 2f);
+    }
 }

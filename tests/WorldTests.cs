@@ -104,4 +104,72 @@ public class WorldTests
 
         Assert.Equal("open url: https://www.instagram.com/example_user/" + System.Environment.NewLine, opened);
     }
+
+    [Fact]
+    public void J17_TimedObjects()
+    {
+        GameObject prompt = Make("Prompt");
+        prompt.AddComponent<DestroyObjectTimed>().Seconds = 1f;
+        prompt.AddComponent<DetachChildren>();
+        GameObject label = Make("Label", prompt);
+        GameObject shown = Make("Shown"), hidden = Make("Hidden");
+        shown.SetActive(false);
+        EnableObjectTimed enable = Scripts.AddComponent<EnableObjectTimed>();
+        enable.Trigger = shown;
+        enable.Seconds = 1f;
+        DisableObjectTimed disable = Scripts.AddComponent<DisableObjectTimed>();
+        disable.Trigger = hidden;
+        disable.Seconds = 1f;
+        GameObject sun = Make("Sun");
+        sun.AddComponent<MeshRenderer>().enabled = false;
+        EnableSun enableSun = Scripts.AddComponent<EnableSun>();
+        enableSun.Sun = sun;
+        enableSun.Atmosphere = Make("Atmosphere");
+        enableSun.Atmosphere.SetActive(false);
+
+        Run(55);
+        Assert.NotNull(Host.Find("Prompt"));
+        Assert.False(shown.activeSelf);
+        Assert.True(hidden.activeSelf);
+        Run(10);
+        Assert.Null(Host.Find("Prompt"));
+        Assert.NotNull(Host.Find("Label"));
+        Assert.Null(label.transform.parent);
+        Assert.True(shown.activeSelf);
+        Assert.False(hidden.activeSelf);
+        Assert.False(sun.GetComponent<MeshRenderer>().enabled);
+        Run(60);
+        Assert.True(sun.GetComponent<MeshRenderer>().enabled);
+        Assert.True(enableSun.Atmosphere.activeSelf);
+    }
+
+    [Fact]
+    public void J18_OtherEffects()
+    {
+        Mesh mesh = new Mesh { normals = new[] { Vector3.up, Vector3.right, Vector3.forward } };
+        mesh.SetTriangles(new[] { 0, 1, 2 }, 0);
+        GameObject sky = Make("SkySphere");
+        sky.AddComponent<MeshFilter>().mesh = mesh;
+        sky.AddComponent<FlipNormals>();
+        Terrain terrain = Make("Terrain").AddComponent<Terrain>();
+        Make("Ground").AddComponent<TerrainDetails>();
+        GameObject lamp = Make("Lamp"), spot = Make("Spot");
+        lamp.tag = spot.tag = "LightSource";
+        lamp.AddComponent<Light>();
+        spot.AddComponent<Light>();
+        FindLightTestScript lights = Scripts.AddComponent<FindLightTestScript>();
+        Scripts.AddComponent<SocialControl>();
+        Scripts.AddComponent<EmulateMouse>();
+        Input.simulateMouseWithTouches = false;
+
+        string opened = Output(() => Key(KeyCode.F));
+
+        Assert.Equal(-1f, mesh.normals[0].y);
+        Assert.Equal(-1f, mesh.normals[2].z);
+        Assert.Equal(new[] { 1, 0, 2 }, mesh.GetTriangles(0));
+        Assert.Equal(1000f, terrain.detailObjectDistance);
+        Assert.Equal(new[] { lamp.GetComponent<Light>(), spot.GetComponent<Light>() }, lights.Light);
+        Assert.Equal("open url: https://www.facebook.com/example-page" + System.Environment.NewLine, opened);
+        Assert.True(Input.simulateMouseWithTouches);
+    }
 }
