@@ -147,7 +147,6 @@ namespace UnityEngine
     public class Collision
     {
         public GameObject gameObject;
-        public Collider collider;
     }
 
     public struct RaycastHit
@@ -181,8 +180,8 @@ namespace UnityEngine
                 {
                     if (!touching.Contains((a, b)))
                     {
-                        Host.SendAll(a.gameObject, "OnCollisionEnter", new Collision { gameObject = b.gameObject, collider = b });
-                        Host.SendAll(b.gameObject, "OnCollisionEnter", new Collision { gameObject = a.gameObject, collider = a });
+                        Host.SendAll(a.gameObject, "OnCollisionEnter", new Collision { gameObject = b.gameObject });
+                        Host.SendAll(b.gameObject, "OnCollisionEnter", new Collision { gameObject = a.gameObject });
                     }
                 }
                 else

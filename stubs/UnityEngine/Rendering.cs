@@ -115,9 +115,7 @@ namespace UnityEngine
 
     public class Camera : Behaviour
     {
-        const float width = 800f, height = 600f;
-
-        public float fieldOfView = 60f;
+        const float width = 800f, height = 600f, fieldOfView = 60f;
 
         public static Camera main => Host.Running<Camera>().FirstOrDefault(c => c.enabled && c.tag == "MainCamera");
 
