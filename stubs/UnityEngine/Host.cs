@@ -162,9 +162,6 @@ namespace UnityEngine
         static void Invokes()
         {
             foreach (Call c in invokes.ToArray())
-            {
-                if (c.owner.destroyed)
-                    invokes.Remove(c);
                 while (invokes.Contains(c) && c.owner.gameObject.Running && c.at <= Time.now + 1e-6)
                 {
                     Send(c.owner, c.method);
@@ -172,7 +169,6 @@ namespace UnityEngine
                     if (c.every <= 0f)
                         invokes.Remove(c);
                 }
-            }
         }
 
         static void LoadScene()
