@@ -24,8 +24,7 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
-            GameObject g = target as GameObject ?? ((Component)target).gameObject;
-            g.transform.root.gameObject.keep = true;
+            ((GameObject)target).transform.root.gameObject.keep = true;
         }
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
