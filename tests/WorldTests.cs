@@ -58,6 +58,14 @@ public class WorldTests
 
         Key(KeyCode.UpArrow, 30);
         Assert.True(rover.transform.position.z > 0.1f);
+        Key(KeyCode.RightArrow, 90);
+        Vector3 turned = rover.transform.position;
+        Key(KeyCode.UpArrow, 30);
+        Vector3 moved = rover.transform.position - turned;
+        Assert.Equal(5f, moved.x, 1);
+        Assert.Equal(0f, moved.z, 1);
+        Run(2);
+        Assert.Equal(0f, body.velocity.magnitude);
     }
 
     [Fact]
@@ -72,6 +80,7 @@ public class WorldTests
         apollo.AddComponent<Collider>();
         Rigidbody body = apollo.AddComponent<Rigidbody>();
         body.useGravity = false;
+        body.mass = 10f;
         FauxGravityBody gravity = apollo.AddComponent<FauxGravityBody>();
         gravity.m_Attractor = moon.transform;
         GameObject zone = Make("MoonZone");
@@ -84,7 +93,7 @@ public class WorldTests
 
         Assert.False(orbit.enabled);
         Assert.True(body.useGravity);
-        Assert.True(body.velocity.x > 0.5f);
+        Assert.Equal(9.81f * 0.16f, body.velocity.x, 3);
 
         apollo.transform.position = new Vector3(-50f, 0f, 0f);
         Run(2);

@@ -5,7 +5,8 @@ public class FauxGravityBody : MonoBehaviour {
     public Transform m_Attractor;
 
     void FixedUpdate () {
+        Rigidbody body = GetComponent<Rigidbody>();
         if (m_Attractor != null)
-            GetComponent<Rigidbody>().AddForce((m_Attractor.position - transform.position).normalized * 9.81f);
+            body.AddForce((m_Attractor.position - transform.position).normalized * 9.81f * body.mass);
     }
 }

@@ -7,13 +7,16 @@ public class SimpleCarController : MonoBehaviour {
     public float turnSpeed = 60f;
 
     void FixedUpdate () {
+        Rigidbody body = GetComponent<Rigidbody>();
+        float move = 0f;
         if (CF2Input.GetKey(KeyCode.UpArrow))
-            GetComponent<Rigidbody>().AddRelativeForce(Vector3.forward * speed);
+            move += speed;
         if (CF2Input.GetKey(KeyCode.DownArrow))
-            GetComponent<Rigidbody>().AddRelativeForce(-Vector3.forward * speed);
+            move -= speed;
         if (CF2Input.GetKey(KeyCode.LeftArrow))
             transform.Rotate(0f, -turnSpeed * Time.deltaTime, 0f);
         if (CF2Input.GetKey(KeyCode.RightArrow))
             transform.Rotate(0f, turnSpeed * Time.deltaTime, 0f);
+        body.velocity = transform.forward * move + Vector3.up * body.velocity.y;
     }
 }
