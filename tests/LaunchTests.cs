@@ -25,6 +25,7 @@ public class LaunchTests
         force.Effects.SetActive(false);
         ParticleSystem flame = Make("Flame").AddComponent<ParticleSystem>();
         rocket.AddComponent<LaunchPadFlames>().baseflames = new[] { flame };
+        Make("Pad").AddComponent<LaunchPadFlames>();
         GameObject tower = Make("Tower");
         SgtRotate arms = tower.AddComponent<SgtRotate>();
         arms.DegreesPerSecond = new Vector3(0f, 10f, 0f);
@@ -40,7 +41,7 @@ public class LaunchTests
         rocket.AddComponent<PhysicsSwitch2>();
         Run(1);
 
-        Key(KeyCode.H, 5);
+        Assert.Empty(Output(() => Key(KeyCode.H, 5)));
         Run(60);
 
         Assert.False(body.isKinematic);
@@ -164,7 +165,11 @@ public class LaunchTests
     {
         GameObject planet = Make("Planet", position: new Vector3(0f, 0f, 2f));
         planet.AddComponent<Collider>();
-        planet.AddComponent<OnCollisionPlanets>().Explosion = Host.Prefab("Explosion");
+        GameObject explosion = Host.Prefab("Explosion");
+        DisableObjectTimed fade = explosion.AddComponent<DisableObjectTimed>();
+        fade.Trigger = explosion;
+        fade.Seconds = 0.1f;
+        planet.AddComponent<OnCollisionPlanets>().Explosion = explosion;
         GameObject rock = Make("Rock");
         rock.AddComponent<Collider>();
         rock.AddComponent<Rigidbody>().useGravity = false;
@@ -183,6 +188,8 @@ public class LaunchTests
         Run(10);
         Assert.Null(Host.Find("Rock"));
         Assert.NotNull(Host.Find("BlackHole"));
+        Assert.False(Host.Find("Explosion(Clone)").activeSelf);
+        Assert.True(explosion.activeSelf);
     }
 
     [Fact]

@@ -157,9 +157,10 @@ public class WorldTests
     {
         Mesh mesh = new Mesh { normals = new[] { Vector3.up, Vector3.right, Vector3.forward } };
         mesh.SetTriangles(new[] { 0, 1, 2 }, 0);
-        GameObject sky = Make("SkySphere");
-        sky.AddComponent<MeshFilter>().mesh = mesh;
+        GameObject sky = Make("SkySphere"), dome = Make("SkyDome");
+        sky.AddComponent<MeshFilter>().sharedMesh = dome.AddComponent<MeshFilter>().sharedMesh = mesh;
         sky.AddComponent<FlipNormals>();
+        dome.AddComponent<FlipNormals>();
         Terrain terrain = Make("Terrain").AddComponent<Terrain>();
         Make("Ground").AddComponent<TerrainDetails>();
         GameObject lamp = Make("Lamp"), spot = Make("Spot");
@@ -173,9 +174,10 @@ public class WorldTests
 
         string opened = Output(() => Key(KeyCode.F));
 
-        Assert.Equal(-1f, mesh.normals[0].y);
-        Assert.Equal(-1f, mesh.normals[2].z);
-        Assert.Equal(new[] { 1, 0, 2 }, mesh.GetTriangles(0));
+        Mesh flipped = dome.GetComponent<MeshFilter>().mesh;
+        Assert.Equal(-1f, flipped.normals[0].y);
+        Assert.Equal(new[] { 1, 0, 2 }, flipped.GetTriangles(0));
+        Assert.Equal(1f, mesh.normals[0].y);
         Assert.Equal(1000f, terrain.detailObjectDistance);
         Assert.Equal(new[] { lamp.GetComponent<Light>(), spot.GetComponent<Light>() }, lights.Light);
         Assert.Equal("open url: https://www.facebook.com/example-page" + System.Environment.NewLine, opened);

@@ -11,6 +11,21 @@ namespace UnityEngine
         public virtual string name { get; set; }
         internal bool destroyed;
 
+        public static bool operator ==(Object a, Object b)
+        {
+            if (b is null)
+                return a is null || a.destroyed;
+            return a is null ? b.destroyed : ReferenceEquals(a, b);
+        }
+
+        public static bool operator !=(Object a, Object b) => !(a == b);
+
+        public override bool Equals(object other) => other is Object o && this == o;
+
+        public override int GetHashCode() => base.GetHashCode();
+
+        public override string ToString() => name;
+
         public static void Destroy(Object obj)
         {
             Destroy(obj, 0f);
@@ -34,7 +49,11 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
-            GameObject copy = Clone(original as GameObject);
+            var parts = new Dictionary<Object, Object>();
+            GameObject copy = Clone(original as GameObject, parts);
+            foreach (Component c in parts.Values.OfType<Component>())
+                foreach (var f in c.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
+                    f.SetValue(c, Copy(f.GetValue(c), parts));
             copy.name = original.name + "(Clone)";
             copy.transform.parent = parent;
             copy.transform.position = position;
@@ -43,15 +62,30 @@ namespace UnityEngine
             return copy as T;
         }
 
-        static GameObject Clone(GameObject original)
+        static object Copy(object value, Dictionary<Object, Object> parts)
+        {
+            if (value is Object o && parts.TryGetValue(o, out Object part))
+                return part;
+            if (!(value is System.Array items))
+                return value;
+            items = (System.Array)items.Clone();
+            for (int i = 0; i < items.Length; i++)
+                items.SetValue(Copy(items.GetValue(i), parts), i);
+            return items;
+        }
+
+        static GameObject Clone(GameObject original, Dictionary<Object, Object> parts)
         {
             GameObject copy = new GameObject(original.name) { tag = original.tag, activeSelf = original.activeSelf };
+            parts[original] = copy;
+            parts[original.transform] = copy.transform;
             copy.transform.localPosition = original.transform.localPosition;
             copy.transform.localRotation = original.transform.localRotation;
             copy.transform.localScale = original.transform.localScale;
             foreach (Component c in original.components.Where(c => !(c is Transform)))
             {
                 Component n = copy.Attach(c.GetType());
+                parts[c] = n;
                 foreach (var f in c.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
                     f.SetValue(n, f.GetValue(c));
                 if (c is Behaviour b)
@@ -59,7 +93,7 @@ namespace UnityEngine
             }
             foreach (Transform child in original.transform.children)
             {
-                Transform t = Clone(child.gameObject).transform;
+                Transform t = Clone(child.gameObject, parts).transform;
                 t.parentT = copy.transform;
                 copy.transform.children.Add(t);
             }
@@ -120,6 +154,9 @@ namespace UnityEngine
         {
             Component c = (Component)System.Activator.CreateInstance(type);
             c.gameObject = this;
+            foreach (var f in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
+                if (f.FieldType.IsArray && f.GetValue(c) == null)
+                    f.SetValue(c, System.Array.CreateInstance(f.FieldType.GetElementType(), 0));
             components.Add(c);
             return c;
         }

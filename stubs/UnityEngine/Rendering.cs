@@ -28,6 +28,8 @@ namespace UnityEngine
         }
 
         public float GetFloat(string name) => floats.TryGetValue(name, out float value) ? value : 0f;
+
+        public override string ToString() => $"{name} (shader {shader?.name ?? "none"}" + string.Concat(floats.Select(f => $", {f.Key} {f.Value:0.###}")) + ")";
     }
 
     public class Renderer : Component
@@ -99,11 +101,25 @@ namespace UnityEngine
         {
             this.triangles[submesh] = (int[])triangles.Clone();
         }
+
+        internal Mesh Copy()
+        {
+            Mesh copy = new Mesh { name = name, normals = (Vector3[])normals.Clone(), subMeshCount = subMeshCount };
+            for (int i = 0; i < subMeshCount; i++)
+                copy.SetTriangles(GetTriangles(i), i);
+            return copy;
+        }
+
+        public override string ToString() => $"normals {string.Join(" ", normals)}, triangles " + string.Join(" / ", triangles.Select(t => string.Join(" ", t)));
     }
 
     public class MeshFilter : Component
     {
-        public Mesh mesh;
+        Mesh own;
+
+        public Mesh sharedMesh;
+
+        public Mesh mesh => own != null && own == sharedMesh ? own : own = sharedMesh = sharedMesh?.Copy();
     }
 
     public class Terrain : Behaviour
