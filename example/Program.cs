@@ -64,12 +64,14 @@ static void Run(string[] w)
             break;
         case "click":
             Host.MoveMouse(float.Parse(w[1]), float.Parse(w[2]));
+            Frames(1, 1f / 60f);
             Host.MouseButton(true);
             Frames(1, 1f / 60f);
             Host.MouseButton(false);
             break;
         case "drag":
             Host.MouseButton(true);
+            Frames(1, 1f / 60f);
             for (int i = 0; i < int.Parse(w[3]); i++)
             {
                 Host.MoveMouse(Input.mousePosition.x + float.Parse(w[1]) / int.Parse(w[3]), Input.mousePosition.y + float.Parse(w[2]) / int.Parse(w[3]));
@@ -82,6 +84,12 @@ static void Run(string[] w)
             break;
         case "show":
             Show(Object(w[1]));
+            break;
+        case "quality":
+            Host.SetQualityLevel(int.Parse(w[1]));
+            break;
+        case "sky":
+            Console.WriteLine("sky: " + Text(RenderSettings.skybox));
             break;
         default:
             throw new ArgumentException("unknown command " + w[0]);
@@ -119,6 +127,16 @@ static object Value(Type type, string text)
         float[] v = text.Split(',').Select(float.Parse).ToArray();
         return new Vector3(v[0], v[1], v[2]);
     }
+    if (type == typeof(Quaternion))
+        return Quaternion.Euler((Vector3)Value(typeof(Vector3), text));
+    if (type == typeof(Mesh))
+    {
+        string[] parts = text.Split('/');
+        Mesh mesh = new Mesh { normals = parts[0].Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(v => (Vector3)Value(typeof(Vector3), v)).ToArray(), subMeshCount = parts.Length - 1 };
+        for (int i = 1; i < parts.Length; i++)
+            mesh.SetTriangles(parts[i].Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray(), i - 1);
+        return mesh;
+    }
     if (type == typeof(GameObject))
         return Object(text);
     if (type == typeof(Transform))
@@ -138,7 +156,7 @@ static void Show(GameObject g)
     {
         var members = c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Select(f => (f.Name, f.GetValue(c)))
             .Concat(c.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.DeclaringType != typeof(Component) && p.DeclaringType != typeof(UnityEngine.Object)).Select(p => (p.Name, p.GetValue(c))));
+                .Where(p => p.CanWrite && p.DeclaringType != typeof(Component) && p.DeclaringType != typeof(UnityEngine.Object)).Select(p => (p.Name, p.GetValue(c))));
         Console.WriteLine($"  {c.GetType().Name}: " + string.Join(", ", members.Select(m => $"{m.Name} {Text(m.Item2)}")));
     }
 }
@@ -146,7 +164,7 @@ static void Show(GameObject g)
 static string Text(object value)
 {
     if (value is UnityEngine.Object o)
-        return o.name;
+        return o == null ? "null" : o.ToString();
     if (value is IEnumerable items && !(value is string))
         return "[" + string.Join("; ", items.Cast<object>().Select(Text)) + "]";
     return value == null ? "null" : value is float f ? f.ToString("0.###") : value.ToString();

@@ -82,6 +82,7 @@ public class CameraTests
         Key(KeyCode.Keypad5);
 
         Assert.Same(mars.transform, Orbit.target);
+        Assert.Equal(0f, MainCamera.transform.rotation.eulerAngles.y);
         Assert.Equal(0.7f, Orbit.distanceMin);
         Assert.Same(mars, Scripts.GetComponent<ScaleControl>().Target);
     }
@@ -109,6 +110,7 @@ public class CameraTests
         Click(400f, 300f);
 
         Assert.Same(mars.transform, Orbit.target);
+        Assert.Equal(0f, MainCamera.transform.rotation.eulerAngles.y);
         Assert.Equal(0.7f, Orbit.distanceMin);
         Assert.Equal(30f, Orbit.xSpeed);
         Assert.Equal(30f, Orbit.ySpeed);
@@ -128,6 +130,7 @@ public class CameraTests
         Scripts.GetComponent<OrbitSpinControl>().Target = mars;
         Scripts.GetComponent<OrbitRadiusControl>().Target = mars;
         Scripts.GetComponent<ScaleControl>().Target = mars;
+        Orbit.target = mars.transform;
 
         Key(KeyCode.KeypadPlus, 3);
         Assert.Equal(25f, orbit.DegreesPerSecond);
@@ -146,11 +149,12 @@ public class CameraTests
         Key(KeyCode.Delete);
         Assert.Null(Host.Find("Mars"));
 
-        GameObject moon = Make("Moon", position: new Vector3(0f, 0f, 10f));
+        GameObject moon = Make("Moon", position: MainCamera.transform.position + new Vector3(0f, 0f, 10f));
         moon.AddComponent<Collider>();
         moon.AddComponent<RotateControl>();
         Host.MoveMouse(400f, 300f);
         Drag(100f, 0f, 5);
         Assert.NotEqual(0f, moon.transform.rotation.eulerAngles.y);
+        Assert.Equal(0f, MainCamera.transform.rotation.eulerAngles.y);
     }
 }

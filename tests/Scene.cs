@@ -56,6 +56,7 @@ static class Scene
     public static void Click(float x, float y)
     {
         Host.MoveMouse(x, y);
+        Run(1);
         Host.MouseButton(true);
         Run(1);
         Host.MouseButton(false);
