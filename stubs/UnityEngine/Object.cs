@@ -51,9 +51,9 @@ namespace UnityEngine
         {
             var parts = new Dictionary<Object, Object>();
             GameObject copy = Clone(original as GameObject, parts);
-            foreach (Component c in parts.Values.OfType<Component>())
-                foreach (var f in c.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
-                    f.SetValue(c, Copy(f.GetValue(c), parts));
+            foreach (var part in parts.Where(p => p.Key is Component))
+                foreach (var f in part.Key.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
+                    f.SetValue(part.Value, Copy(f.GetValue(part.Key), parts));
             copy.name = original.name + "(Clone)";
             copy.transform.parent = parent;
             copy.transform.position = position;
@@ -79,15 +79,10 @@ namespace UnityEngine
             GameObject copy = new GameObject(original.name) { tag = original.tag, activeSelf = original.activeSelf };
             parts[original] = copy;
             parts[original.transform] = copy.transform;
-            copy.transform.localPosition = original.transform.localPosition;
-            copy.transform.localRotation = original.transform.localRotation;
-            copy.transform.localScale = original.transform.localScale;
             foreach (Component c in original.components.Where(c => !(c is Transform)))
             {
                 Component n = copy.Attach(c.GetType());
                 parts[c] = n;
-                foreach (var f in c.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
-                    f.SetValue(n, f.GetValue(c));
                 if (c is Behaviour b)
                     ((Behaviour)n).on = b.on;
             }
