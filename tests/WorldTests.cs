@@ -117,10 +117,10 @@ public class WorldTests
     [Fact]
     public void J17_TimedObjects()
     {
-        GameObject prompt = Make("Prompt");
+        GameObject prompt = Make("Prompt", null, new Vector3(0, 10, 0));
         prompt.AddComponent<DestroyObjectTimed>().Seconds = 1f;
         prompt.AddComponent<DetachChildren>();
-        GameObject label = Make("Label", prompt);
+        GameObject label = Make("Label", prompt, new Vector3(0, 11, 0));
         GameObject shown = Make("Shown"), hidden = Make("Hidden");
         shown.SetActive(false);
         EnableObjectTimed enable = Scripts.AddComponent<EnableObjectTimed>();
@@ -144,6 +144,7 @@ public class WorldTests
         Assert.Null(Host.Find("Prompt"));
         Assert.NotNull(Host.Find("Label"));
         Assert.Null(label.transform.parent);
+        Assert.Equal(new Vector3(0, 11, 0), label.transform.position);
         Assert.True(shown.activeSelf);
         Assert.False(hidden.activeSelf);
         Assert.False(sun.GetComponent<MeshRenderer>().enabled);

@@ -250,6 +250,7 @@ namespace UnityEngine
             {
                 Gone(c);
                 c.gameObject.components.Remove(c);
+                c.gone = true;
                 return;
             }
             GameObject g = (GameObject)obj;
@@ -262,6 +263,9 @@ namespace UnityEngine
                 Destroy(child.gameObject);
             g.transform.parent?.children.Remove(g.transform);
             GameObject.all.Remove(g);
+            foreach (Component part in g.components)
+                part.gone = true;
+            g.gone = true;
         }
 
         static void Gone(Component c)

@@ -9,13 +9,13 @@ namespace UnityEngine
     public class Object
     {
         public virtual string name { get; set; }
-        internal bool destroyed;
+        internal bool destroyed, gone;
 
         public static bool operator ==(Object a, Object b)
         {
             if (b is null)
-                return a is null || a.destroyed;
-            return a is null ? b.destroyed : ReferenceEquals(a, b);
+                return a is null || a.gone;
+            return a is null ? b.gone : ReferenceEquals(a, b);
         }
 
         public static bool operator !=(Object a, Object b) => !(a == b);
