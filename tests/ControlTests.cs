@@ -23,6 +23,11 @@ public class ControlTests
         Assert.Equal(4f, Time.timeScale);
         Key(KeyCode.S, 10);
         Assert.Equal(3f, Time.timeScale, 3);
+        Key(KeyCode.F, 120);
+        Assert.Equal(100f, Time.timeScale);
+        Key(KeyCode.Space);
+        Key(KeyCode.S, 15);
+        Assert.Equal(0f, Time.timeScale);
     }
 
     [Fact]

@@ -23,11 +23,11 @@ using ControlFreak2;
             }
             else if (CF2Input.GetKey(KeyCode.F))
             {
-                Time.timeScale = Time.timeScale + 1;
+                Time.timeScale = Mathf.Min(Time.timeScale + 1, 100);
             }
 			else if (CF2Input.GetKey(KeyCode.S))
             {
-                Time.timeScale = Time.timeScale - 0.1f;
+                Time.timeScale = Mathf.Max(Time.timeScale - 0.1f, 0);
             }
 
         }
