@@ -95,6 +95,16 @@ public class WorldTests
         Assert.True(body.useGravity);
         Assert.Equal(9.81f * 0.16f, body.velocity.x, 3);
 
+        GameObject rock = Make("Rock", position: new Vector3(-3f, 0f, 0f));
+        rock.AddComponent<Collider>();
+        rock.AddComponent<Rigidbody>().useGravity = false;
+        Run(2);
+        rock.transform.position = new Vector3(-50f, 0f, 0f);
+        Run(2);
+        Assert.False(orbit.enabled);
+        Assert.Same(moon.transform, gravity.m_Attractor);
+        Assert.True(body.useGravity);
+
         apollo.transform.position = new Vector3(-50f, 0f, 0f);
         Run(2);
 

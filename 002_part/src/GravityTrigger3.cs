@@ -32,10 +32,13 @@ public class GravityTrigger3 : MonoBehaviour
         }
 
         /// <summary>
-        /// This has no tag check, so any collider leaving turns gravity off.
+        /// Gravity stops when the collider tagged Player leaves.
         /// </summary>
-        void OnTriggerExit ()
+        void OnTriggerExit (Collider col)
         {
-                Player.GetComponent<Rigidbody>().useGravity = false;
+                if (col.gameObject.tag == "Player")
+                {
+                        Player.GetComponent<Rigidbody>().useGravity = false;
+                }
         }
 }

@@ -29,11 +29,15 @@ public class OrbitTrigger : MonoBehaviour {
 
         }
     }
-    void OnTriggerExit() {
+    void OnTriggerExit(Collider col) {
+
+        if (col.gameObject.tag == "Player") {
 
         Player.GetComponent<FauxGravityBody>().m_Attractor = null;
         Rb.drag = 0.1f;
         Planet.GetComponent<SgtSimpleOrbit>().enabled = true;
+
+        }
     }
 
 

@@ -33,12 +33,16 @@ public class OrbitTrigger1 : MonoBehaviour {
 
         }
     }
-    void OnTriggerExit()
+    void OnTriggerExit(Collider col)
     {
+        if (col.gameObject.tag == "Player")
+        {
 
-        Player.GetComponent<FauxGravityBody>().m_Attractor = null;
-        Rb.drag = 0.1f;
-        Planet.GetComponent<SgtSimpleOrbit>().enabled = true;
+            Player.GetComponent<FauxGravityBody>().m_Attractor = null;
+            Rb.drag = 0.1f;
+            Planet.GetComponent<SgtSimpleOrbit>().enabled = true;
+
+        }
     }
 
 
