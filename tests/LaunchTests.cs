@@ -62,6 +62,12 @@ public class LaunchTests
         Assert.True(stage.GetComponent<BoxCollider>().enabled);
         Assert.True(stage.transform.position.y < -0.5f);
         Assert.False(rocket.GetComponent<BoxCollider>().enabled);
+
+        GameObject probe = Make("Probe");
+        probe.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+        probe.AddComponent<CameraForward>();
+        Run(30);
+        Assert.Equal(0f, Vector3.Distance(Camera.main.transform.forward, probe.transform.position), 3);
     }
 
     [Fact]
