@@ -137,7 +137,7 @@ public class LaunchTests
     }
 
     [Fact]
-    public void OnCollisionTagged_HidesThePlayerAndExplodesOnlyForIt()
+    public void OnCollisionTagged_HidesAndExplodesThePlayerOnlyWhenItHits()
     {
         GameObject planet = Make("EarthLike", position: new Vector3(0f, 0f, 10f));
         planet.AddComponent<Collider>();
@@ -155,10 +155,9 @@ public class LaunchTests
 
         Run(60);
 
-        Assert.False(shuttle.activeSelf);
+        Assert.True(shuttle.activeSelf);
         Assert.Null(GameObject.Find("Explosion(Clone)"));
 
-        shuttle.SetActive(true);
         shuttle.GetComponent<Rigidbody>().velocity = new Vector3(-5f, 0f, 10f);
         Run(60);
 

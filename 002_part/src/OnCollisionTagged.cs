@@ -18,8 +18,8 @@ public class OnCollisionTagged : MonoBehaviour {
 
         Instantiate(Explosion, Player.transform.position, Player.transform.rotation);
 
-        }
-
         Player.SetActive(false);
+
+        }
     }
 }
