@@ -17,12 +17,12 @@ public class FindISS2 : MonoBehaviour {
         if (CF2Input.GetKeyDown(KeyCode.Keypad3))
         {
 
-            // Unlike the planet switches, this sets no ScaleControl target, and the minimum
-            // distance is 1 rather than 0.8.
+            // Unlike the planet switches, the minimum distance is 1 rather than 0.8.
             MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("ISSCombined").transform;
             MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 1f;
             OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("ISSCombined");
             OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("ISSCombined");
+            OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("ISSCombined");
         }
     }
 

@@ -11,6 +11,7 @@ using ControlFreak2;
 	}
 	// Update is called once per frame
 		void Update () {
+			if(Target == null) return;
 			if(CF2Input.GetKey(KeyCode.KeypadMinus)){
 				Target.GetComponent<SgtSimpleOrbit>().DegreesPerSecond -= 5f;
 			

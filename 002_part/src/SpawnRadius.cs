@@ -34,7 +34,7 @@ public class SpawnRadius : MonoBehaviour {
     private void OnDrawGizmosSelected()
     {
         Gizmos.color = new Color(1, 0, 0, 0.5f);
-        Gizmos.DrawCube(transform.localPosition + center, size);
+        Gizmos.DrawCube(center, size);
     }
 
 
