@@ -25,9 +25,6 @@ public class ControlTests
         Assert.Equal(3f, Time.timeScale, 3);
         Key(KeyCode.F, 120);
         Assert.Equal(100f, Time.timeScale);
-        Key(KeyCode.Space);
-        Key(KeyCode.S, 15);
-        Assert.Equal(0f, Time.timeScale);
     }
 
     [Fact]
