@@ -33,31 +33,31 @@ public partial class SpaceShuttle : MonoBehaviour
             bayDoor1_Open = !(bayDoor1_Open);
             bayDoor2_Open = !(bayDoor2_Open);
         }
-        Quaternion quaternion;
-        Quaternion quaternion2;
+        Quaternion leftPanelRotation;
+        Quaternion rightPanelRotation;
         if (rudderSpeadBreak == true)
         {
-            quaternion = Quaternion.Euler(0f, 49.3f, 0f);
-            quaternion2 = Quaternion.Euler(0f, -49.3f, 0f);
+            leftPanelRotation = Quaternion.Euler(0f, 49.3f, 0f);
+            rightPanelRotation = Quaternion.Euler(0f, -49.3f, 0f);
         }
         else
         {
-            quaternion = Quaternion.Euler(0f, 0f, 0f);
-            quaternion2 = Quaternion.Euler(0f, 0f, 0f);
+            leftPanelRotation = Quaternion.Euler(0f, 0f, 0f);
+            rightPanelRotation = Quaternion.Euler(0f, 0f, 0f);
         }
-        Quaternion quaternion3;
+        Quaternion mainRudderRotation;
         if (rudderLeft == true && rudderRight == false)
         {
             if (!(rudderSpeadBreak))
             {
-                quaternion3 = Quaternion.Euler(0f, 27f, 0f);
+                mainRudderRotation = Quaternion.Euler(0f, 27f, 0f);
             }
             else
             {
                 // With the speed brake out, a left turn holds the main rudder centred. Instead,
                 // one panel pair is pulled from -49.3 to -25 degrees, making the split asymmetric.
-                quaternion3 = Quaternion.Euler(0f, 0f, 0f);
-                quaternion2 = Quaternion.Euler(0f, -25f, 0f);
+                mainRudderRotation = Quaternion.Euler(0f, 0f, 0f);
+                rightPanelRotation = Quaternion.Euler(0f, -25f, 0f);
             }
         }
         else
@@ -66,68 +66,68 @@ public partial class SpaceShuttle : MonoBehaviour
             {
                 if (!(rudderSpeadBreak))
                 {
-                    quaternion3 = Quaternion.Euler(0f, -27f, 0f);
+                    mainRudderRotation = Quaternion.Euler(0f, -27f, 0f);
                 }
                 else
                 {
-                    quaternion3 = Quaternion.Euler(0f, 0f, 0f);
-                    quaternion = Quaternion.Euler(0f, 25f, 0f);
+                    mainRudderRotation = Quaternion.Euler(0f, 0f, 0f);
+                    leftPanelRotation = Quaternion.Euler(0f, 25f, 0f);
                 }
             }
             else
             {
                 // Both flags set, or neither, centres the rudder.
-                quaternion3 = Quaternion.Euler(0f, 0f, 0f);
+                mainRudderRotation = Quaternion.Euler(0f, 0f, 0f);
             }
         }
         // Each frame closes a fixed fraction of the remaining gap, so motion eases out and never
         // quite lands on the target. At 60 fps, 2 × 0.0167 ≈ 3.3% per frame. Slower frames take
         // bigger steps.
-        mainRudder.localRotation = Quaternion.Slerp(mainRudder.localRotation, quaternion3, Time.deltaTime * 2f);
+        mainRudder.localRotation = Quaternion.Slerp(mainRudder.localRotation, mainRudderRotation, Time.deltaTime * 2f);
         // Needs at least four rudder entries.
-        rudder[0].transform.localRotation = Quaternion.Slerp(rudder[0].transform.localRotation, quaternion, Time.deltaTime * 2f);
-        rudder[1].transform.localRotation = Quaternion.Slerp(rudder[1].transform.localRotation, quaternion2, Time.deltaTime * 2f);
-        rudder[2].transform.localRotation = Quaternion.Slerp(rudder[2].transform.localRotation, quaternion, Time.deltaTime * 1.5f);
-        rudder[3].transform.localRotation = Quaternion.Slerp(rudder[3].transform.localRotation, quaternion2, Time.deltaTime * 1.5f);
-        Quaternion quaternion4;
+        rudder[0].transform.localRotation = Quaternion.Slerp(rudder[0].transform.localRotation, leftPanelRotation, Time.deltaTime * 2f);
+        rudder[1].transform.localRotation = Quaternion.Slerp(rudder[1].transform.localRotation, rightPanelRotation, Time.deltaTime * 2f);
+        rudder[2].transform.localRotation = Quaternion.Slerp(rudder[2].transform.localRotation, leftPanelRotation, Time.deltaTime * 1.5f);
+        rudder[3].transform.localRotation = Quaternion.Slerp(rudder[3].transform.localRotation, rightPanelRotation, Time.deltaTime * 1.5f);
+        Quaternion bodyFlapRotation;
         if (bodyFlapUp == true && bodyFlapDown == false)
         {
-            quaternion4 = Quaternion.Euler(-11.7f, 0f, 0f);
+            bodyFlapRotation = Quaternion.Euler(-11.7f, 0f, 0f);
         }
         else
         {
             if (bodyFlapUp == false && bodyFlapDown == true)
             {
-                quaternion4 = Quaternion.Euler(22.5f, 0f, 0f);
+                bodyFlapRotation = Quaternion.Euler(22.5f, 0f, 0f);
             }
             else
             {
-                quaternion4 = Quaternion.Euler(0f, 0f, 0f);
+                bodyFlapRotation = Quaternion.Euler(0f, 0f, 0f);
             }
         }
-        bodyFlap.localRotation = Quaternion.Slerp(bodyFlap.localRotation, quaternion4, Time.deltaTime * 1f);
-        Quaternion quaternion5;
+        bodyFlap.localRotation = Quaternion.Slerp(bodyFlap.localRotation, bodyFlapRotation, Time.deltaTime * 1f);
+        Quaternion bayDoor2Rotation;
         if (bayDoor2_Open == true)
         {
-            quaternion5 = Quaternion.Euler(-1.188232f, 0f, 0f);
+            bayDoor2Rotation = Quaternion.Euler(-1.188232f, 0f, 0f);
         }
         else
         {
-            quaternion5 = Quaternion.Euler(-1.188232f, 0f, 170f);
+            bayDoor2Rotation = Quaternion.Euler(-1.188232f, 0f, 170f);
         }
-        Quaternion quaternion6;
+        Quaternion bayDoor1Rotation;
         if (bayDoor1_Open == true)
         {
-            quaternion6 = Quaternion.Euler(-1.188232f, 0f, 0f);
+            bayDoor1Rotation = Quaternion.Euler(-1.188232f, 0f, 0f);
         }
         else
         {
-            quaternion6 = Quaternion.Euler(-1.188232f, 0f, -170f);
+            bayDoor1Rotation = Quaternion.Euler(-1.188232f, 0f, -170f);
         }
         // Rate 0.2 is very slow: about 0.33% of the gap per frame at 60 fps. Closed is ±170
         // degrees on z, and open is 0.
-        bayDoors[0].localRotation = Quaternion.Slerp(bayDoors[0].localRotation, quaternion5, Time.deltaTime * 0.2f);
-        bayDoors[1].localRotation = Quaternion.Slerp(bayDoors[1].localRotation, quaternion6, Time.deltaTime * 0.2f);
+        bayDoors[0].localRotation = Quaternion.Slerp(bayDoors[0].localRotation, bayDoor2Rotation, Time.deltaTime * 0.2f);
+        bayDoors[1].localRotation = Quaternion.Slerp(bayDoors[1].localRotation, bayDoor1Rotation, Time.deltaTime * 0.2f);
     }
     
     public virtual void Main()
