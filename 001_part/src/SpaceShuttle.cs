@@ -3,7 +3,7 @@ using System.Collections;
 using ControlFreak2;
 
 [System.Serializable]
-public partial class SpaceShuttle : MonoBehaviour
+public class SpaceShuttle : MonoBehaviour
 {
     public bool bayDoor1_Open;
     public bool bayDoor2_Open;
@@ -30,8 +30,8 @@ public partial class SpaceShuttle : MonoBehaviour
         if (CF2Input.GetKeyDown(KeyCode.Keypad5))
         {
             // Each door flips on its own, so doors that are out of step stay out of step.
-            bayDoor1_Open = !(bayDoor1_Open);
-            bayDoor2_Open = !(bayDoor2_Open);
+            bayDoor1_Open = !bayDoor1_Open;
+            bayDoor2_Open = !bayDoor2_Open;
         }
         Quaternion leftPanelRotation;
         Quaternion rightPanelRotation;
@@ -42,13 +42,13 @@ public partial class SpaceShuttle : MonoBehaviour
         }
         else
         {
-            leftPanelRotation = Quaternion.Euler(0f, 0f, 0f);
-            rightPanelRotation = Quaternion.Euler(0f, 0f, 0f);
+            leftPanelRotation = Quaternion.identity;
+            rightPanelRotation = Quaternion.identity;
         }
         Quaternion mainRudderRotation;
         if (rudderLeft == true && rudderRight == false)
         {
-            if (!(rudderSpeadBreak))
+            if (!rudderSpeadBreak)
             {
                 mainRudderRotation = Quaternion.Euler(0f, 27f, 0f);
             }
@@ -56,7 +56,7 @@ public partial class SpaceShuttle : MonoBehaviour
             {
                 // With the speed brake out, a left turn holds the main rudder centred. Instead,
                 // one panel pair is pulled from -49.3 to -25 degrees, making the split asymmetric.
-                mainRudderRotation = Quaternion.Euler(0f, 0f, 0f);
+                mainRudderRotation = Quaternion.identity;
                 rightPanelRotation = Quaternion.Euler(0f, -25f, 0f);
             }
         }
@@ -64,20 +64,20 @@ public partial class SpaceShuttle : MonoBehaviour
         {
             if (rudderLeft == false && rudderRight == true)
             {
-                if (!(rudderSpeadBreak))
+                if (!rudderSpeadBreak)
                 {
                     mainRudderRotation = Quaternion.Euler(0f, -27f, 0f);
                 }
                 else
                 {
-                    mainRudderRotation = Quaternion.Euler(0f, 0f, 0f);
+                    mainRudderRotation = Quaternion.identity;
                     leftPanelRotation = Quaternion.Euler(0f, 25f, 0f);
                 }
             }
             else
             {
                 // Both flags set, or neither, centres the rudder.
-                mainRudderRotation = Quaternion.Euler(0f, 0f, 0f);
+                mainRudderRotation = Quaternion.identity;
             }
         }
         // Each frame closes a fixed fraction of the remaining gap, so motion eases out and never
@@ -102,7 +102,7 @@ public partial class SpaceShuttle : MonoBehaviour
             }
             else
             {
-                bodyFlapRotation = Quaternion.Euler(0f, 0f, 0f);
+                bodyFlapRotation = Quaternion.identity;
             }
         }
         bodyFlap.localRotation = Quaternion.Slerp(bodyFlap.localRotation, bodyFlapRotation, Time.deltaTime * 1f);
