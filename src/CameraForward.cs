@@ -2,11 +2,7 @@ using UnityEngine;
 
 public class CameraForward : MonoBehaviour {
 
-	public float thrust;
-	public CameraForward()
-	{
-		this.thrust = 2f;
-	}
+	public float thrust = 2f;
 	
 	private void Update()
 	{

@@ -10,9 +10,6 @@ public class EnterVehicle : MonoBehaviour {
 	public GameObject OrbitControl;
 
 	private SimpleCarController Car;
-	public EnterVehicle()
-	{
-	}
 	private void Start()
 	{
 		this.Car = base.GetComponent<SimpleCarController>();

@@ -10,10 +10,6 @@ public class EnterVehicleTrigger : MonoBehaviour {
 	private SimpleCarController Car;
 	private EnterVehicle Enter;
 
-	public EnterVehicleTrigger()
-	{
-	}
-
 	private void Start()
 	{
 		this.Car = base.GetComponent<SimpleCarController>();

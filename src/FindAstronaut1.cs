@@ -9,9 +9,6 @@ public class FindAstronaut1 : MonoBehaviour {
 	public GameObject Astronaut;
 	
 	public GameObject LunarRover;
-	public FindAstronaut1()
-	{
-	}
 	private void Start()
 	{
 	}

@@ -11,9 +11,6 @@ public class FindAstronaut2 : MonoBehaviour {
 	public GameObject MarsRover;
 	
 	public GameObject Curiosity;
-	public FindAstronaut2()
-	{
-	}
 	private void Start()
 	{
 	}

@@ -4,10 +4,6 @@ public class FindCity : MonoBehaviour {
 	public GameObject MainCamera;
 	public GameObject OrbitControl;
 
-	public FindCity()
-	{
-	}
-
 	void Start () {
 	
 	}

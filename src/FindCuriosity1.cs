@@ -11,9 +11,6 @@ public class FindCuriosity1 : MonoBehaviour {
 	public GameObject MarsRover;
 	
 	public GameObject Curiosity;
-	public FindCuriosity1()
-	{
-	}
 	private void Start()
 	{
 	}

@@ -6,9 +6,6 @@ public class FindEnvisat : MonoBehaviour {
 	public GameObject MainCamera;
 	
 	public GameObject OrbitControl;
-	public FindEnvisat()
-	{
-	}
 	private void Start()
 	{
 	}

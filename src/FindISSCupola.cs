@@ -5,9 +5,6 @@ public class FindISSCupola : MonoBehaviour {
 	
 	public GameObject MainCamera;
 	public GameObject OrbitControl;
-	public FindISSCupola()
-	{
-	}
 	
 	private void Start()
 	{

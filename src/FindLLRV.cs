@@ -6,9 +6,6 @@ public class FindLLRV : MonoBehaviour {
 	public GameObject MainCamera;
 	
 	public GameObject OrbitControl;
-	public FindLLRV()
-	{
-	}
 	private void Start()
 	{
 	}

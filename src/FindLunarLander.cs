@@ -8,9 +8,6 @@ public class FindLunarLander : MonoBehaviour {
 	public GameObject OrbitControl;
 	
 	public GameObject Apollo;
-	public FindLunarLander()
-	{
-	}
 	
 	private void Start()
 	{

@@ -11,9 +11,6 @@ public class FindMarsRover1 : MonoBehaviour {
 	public GameObject MarsRover;
 	
 	public GameObject Curiosity;
-	public FindMarsRover1()
-	{
-	}
 	private void Start()
 	{
 	}

@@ -6,9 +6,6 @@ public class FindProminence : MonoBehaviour {
 	public GameObject MainCamera;
 	
 	public GameObject OrbitControl;
-	public FindProminence()
-	{
-	}
 	private void Start()
 	{
 	}

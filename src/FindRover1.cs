@@ -9,9 +9,6 @@ public class FindRover1 : MonoBehaviour {
 	public GameObject Astronaut;
 	
 	public GameObject LunarRover;
-	public FindRover1()
-	{
-	}
 	private void Start()
 	{
 	}

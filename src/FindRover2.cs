@@ -6,9 +6,6 @@ public class FindRover2 : MonoBehaviour {
 	public GameObject MainCamera;
 	
 	public GameObject OrbitControl;
-	public FindRover2()
-	{
-	}
 	private void Start()
 	{
 	}

@@ -6,9 +6,6 @@ public class FindShenzhou : MonoBehaviour {
 	public GameObject MainCamera;
 	
 	public GameObject OrbitControl;
-	public FindShenzhou()
-	{
-	}
 	private void Start()
 	{
 	}

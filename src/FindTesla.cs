@@ -6,9 +6,6 @@ public class FindTesla : MonoBehaviour {
 	public GameObject MainCamera;
 	
 	public GameObject OrbitControl;
-	public FindTesla()
-	{
-	}
 	private void Start()
 	{
 	}

@@ -4,9 +4,6 @@ using ControlFreak2;
 public class LaunchPadFlames : MonoBehaviour {
 
 	public ParticleSystem[] baseflames;
-	public LaunchPadFlames()
-	{
-	}
 	
 	private void Start()
 	{

@@ -2,10 +2,6 @@ using UnityEngine;
 using ControlFreak2;
 
 public class LoadSimulations : MonoBehaviour {
-	public LoadSimulations()
-	{
-	}
-	
 	private void Start()
 	{
 	}

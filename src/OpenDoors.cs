@@ -5,10 +5,6 @@ public class OpenDoors : MonoBehaviour {
 
 	private Animator anim;
 	
-	public OpenDoors()
-	{
-	}
-	
 	private void Start()
 	{
 		this.anim = base.GetComponent<Animator>();

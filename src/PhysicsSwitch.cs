@@ -4,9 +4,6 @@ using ControlFreak2;
 public class PhysicsSwitch : MonoBehaviour {
 
 	private Rigidbody RocketBodyPart;
-	public PhysicsSwitch()
-	{
-	}
 	
 	private void Start()
 	{

@@ -4,9 +4,6 @@ using ControlFreak2;
 public class PhysicsSwitch2 : MonoBehaviour {
 
 	private Rigidbody MainBody;
-	public PhysicsSwitch2()
-	{
-	}
 	
 	private void Start()
 	{

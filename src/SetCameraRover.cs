@@ -5,9 +5,6 @@ public class SetCameraRover : MonoBehaviour {
 	public GameObject MainCamera;
 
 	public GameObject OrbitControl;
-	public SetCameraRover()
-	{
-	}
 	private void Start()
 	{
 	}

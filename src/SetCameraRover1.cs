@@ -5,9 +5,6 @@ public class SetCameraRover1 : MonoBehaviour {
 	public GameObject MainCamera;
 
 	public GameObject OrbitControl;
-	public SetCameraRover1()
-	{
-	}
 	private void Start()
 	{
 	}

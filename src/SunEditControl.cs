@@ -12,9 +12,6 @@ public class SunEditControl : MonoBehaviour {
 	private float population;
 	private float Spots;
 	private float seed;
-	public SunEditControl()
-	{
-	}
 	
 	private void Start()
 	{

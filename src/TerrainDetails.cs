@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class TerrainDetails : MonoBehaviour {
 	
-	public TerrainDetails()
-	{
-	}
-	
 	private void Start()
 	{
 		// This affects only the active terrain; details render up to 1000 units away.
