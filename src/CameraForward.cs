@@ -8,6 +8,6 @@ public class CameraForward : MonoBehaviour {
 	{
 		// This follows the main camera's facing, not this object's. With deltaTime, thrust 2 means
 		// 2 units per second.
-		base.transform.Translate(Camera.main.transform.forward * this.thrust * Time.deltaTime, Space.World);
+		transform.Translate(Camera.main.transform.forward * thrust * Time.deltaTime, Space.World);
 	}
 }

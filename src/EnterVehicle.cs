@@ -12,7 +12,7 @@ public class EnterVehicle : MonoBehaviour {
 	private SimpleCarController Car;
 	private void Start()
 	{
-		this.Car = base.GetComponent<SimpleCarController>();
+		Car = GetComponent<SimpleCarController>();
 	}
 	private void Update()
 	{
@@ -20,16 +20,16 @@ public class EnterVehicle : MonoBehaviour {
 		// collider enters and disables it on exit.
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad1))
 		{
-			this.AstronautSitting.SetActive(!this.AstronautSitting.activeInHierarchy);
+			AstronautSitting.SetActive(!AstronautSitting.activeInHierarchy);
 			// This reads the sitting state after the toggle above, so the controller always ends
 			// opposite to it. Swapping these two lines would break that.
-			this.AstronautController.SetActive(!this.AstronautSitting.activeInHierarchy);
-			this.Car.enabled = !this.Car.enabled;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("AstronautController (1)").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("AstronautController (1)");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("AstronautController (1)");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("AstronautController (1)");
+			AstronautController.SetActive(!AstronautSitting.activeInHierarchy);
+			Car.enabled = !Car.enabled;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("AstronautController (1)").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("AstronautController (1)");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("AstronautController (1)");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("AstronautController (1)");
 		}
 	}
 }

@@ -12,8 +12,8 @@ public class EnterVehicleTrigger : MonoBehaviour {
 
 	private void Start()
 	{
-		this.Car = base.GetComponent<SimpleCarController>();
-		this.Enter = base.GetComponent<EnterVehicle>();
+		Car = GetComponent<SimpleCarController>();
+		Enter = GetComponent<EnterVehicle>();
 	}
 
 	/// <summary>
@@ -23,11 +23,11 @@ public class EnterVehicleTrigger : MonoBehaviour {
 	{
 		if (other.gameObject.tag == "Respawn")
 		{
-			this.AstronautSitting.SetActive(false);
-			this.AstronautController.SetActive(true);
-			this.EnterExitIcon.SetActive(true);
+			AstronautSitting.SetActive(false);
+			AstronautController.SetActive(true);
+			EnterExitIcon.SetActive(true);
 			// EnterVehicle accepts Keypad1 only while the tagged collider is inside.
-			this.Enter.enabled = true;
+			Enter.enabled = true;
 		}
 	}
 	
@@ -37,9 +37,9 @@ public class EnterVehicleTrigger : MonoBehaviour {
 		{
 			// Stay repeats this every physics step while inside, so these objects are reset on
 			// each step.
-			this.AstronautSitting.SetActive(false);
-			this.AstronautController.SetActive(true);
-			this.EnterExitIcon.SetActive(true);
+			AstronautSitting.SetActive(false);
+			AstronautController.SetActive(true);
+			EnterExitIcon.SetActive(true);
 		}
 	}
 
@@ -48,10 +48,10 @@ public class EnterVehicleTrigger : MonoBehaviour {
 		if (other.gameObject.tag == "Respawn")
 		{
 			// On exit the astronaut is left standing and the icon is hidden.
-			this.AstronautSitting.SetActive(false);
-			this.AstronautController.SetActive(true);
-			this.EnterExitIcon.SetActive(false);
-			this.Enter.enabled = false;
+			AstronautSitting.SetActive(false);
+			AstronautController.SetActive(true);
+			EnterExitIcon.SetActive(false);
+			Enter.enabled = false;
 		}
 	}
 }

@@ -19,13 +19,13 @@ public class FindAstronaut1 : MonoBehaviour {
 		{
 			// The astronaut is activated before the Find calls because Find skips inactive
 			// objects. The lunar rover is hidden in the same press.
-			this.Astronaut.SetActive(true);
-			this.LunarRover.SetActive(false);
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("AstronautController").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("AstronautController");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("AstronautController");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("AstronautController");
+			Astronaut.SetActive(true);
+			LunarRover.SetActive(false);
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("AstronautController").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("AstronautController");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("AstronautController");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("AstronautController");
 		}
 	}
 }

@@ -21,14 +21,14 @@ public class FindAstronaut2 : MonoBehaviour {
 		{
 			// The astronaut is activated before the Find calls, since Find skips inactive objects.
 			// Both rovers are hidden in the same press.
-			this.Astronaut.SetActive(true);
-			this.MarsRover.SetActive(false);
-			this.Curiosity.SetActive(false);
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("AstronautController").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("AstronautController");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("AstronautController");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("AstronautController");
+			Astronaut.SetActive(true);
+			MarsRover.SetActive(false);
+			Curiosity.SetActive(false);
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("AstronautController").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("AstronautController");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("AstronautController");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("AstronautController");
 		}
 	}
 }

@@ -19,16 +19,16 @@ public class FindCuriosity1 : MonoBehaviour {
 		// Keypad3 is shared with FindLunarLander, FindEnvisat and FindAstronaut1.
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad3))
 		{
-			this.Astronaut.SetActive(false);
-			this.MarsRover.SetActive(false);
-			this.Curiosity.SetActive(true);
+			Astronaut.SetActive(false);
+			MarsRover.SetActive(false);
+			Curiosity.SetActive(true);
 			// The lookups go by name, not through the Curiosity field, so the active object named
 			// Curiosity is the one targeted.
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Curiosity").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 6f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("Curiosity");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("Curiosity");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("Curiosity");
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Curiosity").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 6f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("Curiosity");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("Curiosity");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("Curiosity");
 		}
 	}
 }

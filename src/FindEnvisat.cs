@@ -15,11 +15,11 @@ public class FindEnvisat : MonoBehaviour {
 		// are enabled, the last to update sets the target.
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad3))
 		{
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("envisat").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.035f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("envisat");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("envisat");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("envisat");
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("envisat").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.035f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("envisat");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("envisat");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("envisat");
 		}
 	}
 }

@@ -17,11 +17,11 @@ public class FindISSCupola : MonoBehaviour {
 		{
 			// The camera and all three orbit controls get the same target. Find sees only active
 			// objects, so PivotCenter must be active.
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("PivotCenter").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.5f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("PivotCenter");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("PivotCenter");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("PivotCenter");
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("PivotCenter").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.5f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("PivotCenter");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("PivotCenter");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("PivotCenter");
 		}
 	}
 }

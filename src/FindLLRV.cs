@@ -16,11 +16,11 @@ public class FindLLRV : MonoBehaviour {
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad1))
 		{
 			// Find skips inactive objects, so LLRV must be active.
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LLRV").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 6f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LLRV");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LLRV");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LLRV");
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LLRV").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 6f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LLRV");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LLRV");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LLRV");
 		}
 	}
 }

@@ -19,12 +19,12 @@ public class FindLunarLander : MonoBehaviour {
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad3))
 		{
 			// Apollo is activated before the Find calls because Find returns only active objects.
-			this.Apollo.SetActive(true);
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Pivot").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.01f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("Pivot");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("Pivot");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("Pivot");
+			Apollo.SetActive(true);
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Pivot").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.01f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("Pivot");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("Pivot");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("Pivot");
 		}
 	}
 }

@@ -21,14 +21,14 @@ public class FindMarsRover1 : MonoBehaviour {
 		{
 			// MarsRover is activated before the Find calls because Find skips inactive objects.
 			// The others are hidden in the same press.
-			this.Astronaut.SetActive(false);
-			this.MarsRover.SetActive(true);
-			this.Curiosity.SetActive(false);
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("MarsRover").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 6f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("MarsRover");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("MarsRover");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("MarsRover");
+			Astronaut.SetActive(false);
+			MarsRover.SetActive(true);
+			Curiosity.SetActive(false);
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("MarsRover").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 6f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("MarsRover");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("MarsRover");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("MarsRover");
 		}
 	}
 }

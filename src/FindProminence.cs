@@ -16,11 +16,11 @@ public class FindProminence : MonoBehaviour {
 		{
 			// This has the same PivotCenter target as FindISSCupola, but distanceMin is 12 instead
 			// of 0.5.
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("PivotCenter").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 12f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("PivotCenter");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("PivotCenter");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("PivotCenter");
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("PivotCenter").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 12f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("PivotCenter");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("PivotCenter");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("PivotCenter");
 		}
 	}
 }

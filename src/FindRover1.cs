@@ -19,13 +19,13 @@ public class FindRover1 : MonoBehaviour {
 		{
 			// LunarRover is activated before the Find calls because Find returns only active
 			// objects.
-			this.Astronaut.SetActive(false);
-			this.LunarRover.SetActive(true);
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
+			Astronaut.SetActive(false);
+			LunarRover.SetActive(true);
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
 		}
 	}
 }

@@ -16,11 +16,11 @@ public class FindRover2 : MonoBehaviour {
 		{
 			// This has the same target as FindRover1 but distanceMin 16. Nothing is activated
 			// here, so LunarRoverUnity must already be active.
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 16f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 16f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
 		}
 	}
 }

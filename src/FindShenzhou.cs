@@ -15,11 +15,11 @@ public class FindShenzhou : MonoBehaviour {
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad4))
 		{
 			// If shenzhouV is inactive or absent, Find returns null and this line throws.
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("shenzhouV").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.09f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("shenzhouV");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("shenzhouV");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("shenzhouV");
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("shenzhouV").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.09f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("shenzhouV");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("shenzhouV");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("shenzhouV");
 		}
 	}
 }

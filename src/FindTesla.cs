@@ -15,11 +15,11 @@ public class FindTesla : MonoBehaviour {
 		// the camera target.
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.Keypad4))
 		{
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Tesla").transform;
-			this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.03f;
-			this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("Tesla");
-			this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("Tesla");
-			this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("Tesla");
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("Tesla").transform;
+			MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 0.03f;
+			OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("Tesla");
+			OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("Tesla");
+			OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("Tesla");
 		}
 	}
 }

@@ -14,7 +14,7 @@ public class LaunchPadFlames : MonoBehaviour {
 		// Each press calls Play on every assigned system; an empty array does nothing.
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.H))
 		{
-			ParticleSystem[] array = this.baseflames;
+			ParticleSystem[] array = baseflames;
 			for (int i = 0; i < array.Length; i++)
 			{
 				ParticleSystem particleSystem = array[i];

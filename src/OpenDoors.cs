@@ -7,7 +7,7 @@ public class OpenDoors : MonoBehaviour {
 	
 	private void Start()
 	{
-		this.anim = base.GetComponent<Animator>();
+		anim = GetComponent<Animator>();
 	}
 
 	private void Update()
@@ -15,7 +15,7 @@ public class OpenDoors : MonoBehaviour {
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.DownArrow))
 		{
 			// One trigger per press; the Animator's current state decides which transition runs.
-			this.anim.SetTrigger("Open_Close");
+			anim.SetTrigger("Open_Close");
 		}
 	}
 }

@@ -7,7 +7,7 @@ public class PhysicsSwitch : MonoBehaviour {
 	
 	private void Start()
 	{
-		this.RocketBodyPart = base.GetComponent<Rigidbody>();
+		RocketBodyPart = GetComponent<Rigidbody>();
 	}
 	
 	private void Update()
@@ -17,8 +17,8 @@ public class PhysicsSwitch : MonoBehaviour {
 		{
 			// Gravity takes over once the part is non-kinematic, and its collider is enabled in
 			// the same step so it collides.
-			this.RocketBodyPart.isKinematic = false;
-			this.RocketBodyPart.GetComponent<BoxCollider>().enabled = true;
+			RocketBodyPart.isKinematic = false;
+			RocketBodyPart.GetComponent<BoxCollider>().enabled = true;
 		}
 	}
 }

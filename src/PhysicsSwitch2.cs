@@ -7,7 +7,7 @@ public class PhysicsSwitch2 : MonoBehaviour {
 	
 	private void Start()
 	{
-		this.MainBody = base.GetComponent<Rigidbody>();
+		MainBody = GetComponent<Rigidbody>();
 	}
 	
 	private void Update()
@@ -16,7 +16,7 @@ public class PhysicsSwitch2 : MonoBehaviour {
 		{
 			// The same Keypad5 press that releases PhysicsSwitch parts turns this collider off in
 			// that frame.
-			this.MainBody.GetComponent<BoxCollider>().enabled = false;
+			MainBody.GetComponent<BoxCollider>().enabled = false;
 		}
 	}
 }

@@ -19,10 +19,10 @@ public class SetCameraRover : MonoBehaviour {
 		GameObject.Find("LunarRoverUnity").GetComponent<Rigidbody>().isKinematic = false;
 		// Retargeting happens only on disable, so whatever disables this component moves the
 		// camera to the rover at distanceMin 2.
-		this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
-		this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
-		this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
-		this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
-		this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 2f;
+		OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
+		OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
+		OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
 	}
 }

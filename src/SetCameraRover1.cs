@@ -17,11 +17,11 @@ public class SetCameraRover1 : MonoBehaviour {
 	private void OnDisable()
 	{
 		GameObject.Find("LunarRoverUnity").GetComponent<Rigidbody>().isKinematic = false;
-		this.MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().target = GameObject.Find("LunarRoverUnity").transform;
 		// This matches SetCameraRover except that distanceMin is 16, the same as FindRover2.
-		this.MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 16f;
-		this.OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
-		this.OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
-		this.OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
+		MainCamera.GetComponent<MouseOrbitPlanetarium>().distanceMin = 16f;
+		OrbitControl.GetComponent<OrbitSpinControl>().Target = GameObject.Find("LunarRoverUnity");
+		OrbitControl.GetComponent<OrbitRadiusControl>().Target = GameObject.Find("LunarRoverUnity");
+		OrbitControl.GetComponent<ScaleControl>().Target = GameObject.Find("LunarRoverUnity");
 	}
 }
