@@ -14,11 +14,9 @@ public class LaunchPadFlames : MonoBehaviour {
 		// Each press calls Play on every assigned system; an empty array does nothing.
 		if (ControlFreak2.CF2Input.GetKeyDown(KeyCode.H))
 		{
-			ParticleSystem[] array = baseflames;
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < baseflames.Length; i++)
 			{
-				ParticleSystem particleSystem = array[i];
-				particleSystem.Play();
+				baseflames[i].Play();
 			}
 		}
 	}

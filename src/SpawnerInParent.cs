@@ -24,8 +24,8 @@ public class SpawnerInParent : MonoBehaviour {
 
 		var Index = Random.Range(0, testObject.Length);
 		
-		GameObject g = (GameObject)Instantiate(testObject[Index], transform.position + new Vector3(x,y,0), 
-		                                       testObject[Index].transform.rotation);
+		GameObject g = Instantiate(testObject[Index], transform.position + new Vector3(x,y,0), 
+		                           testObject[Index].transform.rotation);
 		
 		g.transform.parent = transform;
 		Invoke ("SpawnItem", Random.Range(minSpawnTime, maxSpawnTime));
